@@ -1,0 +1,6 @@
+namespace SCCM2012TSNS0
+{
+    class Placeholder
+    {
+    }
+}
