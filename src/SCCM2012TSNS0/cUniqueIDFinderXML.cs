@@ -10,7 +10,7 @@ namespace SCCM2012TSNS0
 {
     class cUniqueIDFinderXML
     {
-        private string xmllocation = Application.StartupPath + @"\UISchema.xml";
+        private string xmllocation = Path.Combine(Application.StartupPath, "UISchema.xml");
 
         public cUniqueIDFinderXML()
         {

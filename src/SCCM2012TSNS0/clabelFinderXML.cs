@@ -8,7 +8,7 @@ namespace SCCM2012TSNS0
 {
     class clabelFinderXML
     {
-        private string xmllocation = Application.StartupPath + @"\UISchema.xml";
+        private string xmllocation = Path.Combine(Application.StartupPath, "UISchema.xml");
 
         public clabelFinderXML()
         {
@@ -207,7 +207,7 @@ namespace SCCM2012TSNS0
                             foreach (XmlNode childnode1 in nl2[0].ChildNodes)
                             {
                                 //find the building node
-                                if (childnode1.Attributes["label"].Value.Trim().Equals(strinp, StringComparison.OrdinalIgnoreCase))
+                                if (childnode1.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strinp, StringComparison.OrdinalIgnoreCase))
                                 {
                                     lstlabels.Add(childnode1.Attributes["uniquecode"].Value.Trim());
                                     lstlabels.Add(childnode1.Attributes["label"].Value.Trim().Replace(',', ':'));
@@ -257,7 +257,7 @@ namespace SCCM2012TSNS0
                                     {
                                                                 
                             //find the floor node
-                            if (childnode2.Attributes["label"].Value.Trim().Equals(strinp, StringComparison.OrdinalIgnoreCase))
+                            if (childnode2.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strinp, StringComparison.OrdinalIgnoreCase))
                             {
                                 lstlabels.Add(childnode2.Attributes["uniquecode"].Value.Trim());
                                 lstlabels.Add(childnode2.Attributes["label"].Value.Trim().Replace(',', ':'));

@@ -11,7 +11,7 @@ namespace SCCM2012TSNS0
     class loadXML
     {
         //Path Application
-        private string xmllocation = Application.StartupPath + @"\UISchema.xml";
+        private string xmllocation = Path.Combine(Application.StartupPath, "UISchema.xml");
 
         /// <summary>
         /// Check if file exists 
