@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using SCCM2012TSNS0;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 public class MainFormTests
 {
     private readonly MainForm form = new MainForm();
