@@ -32,18 +32,18 @@ namespace SCCM2012TSNS0
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.XmlResolver = null;
             xmlDoc.Load(xmllocation);
-            XmlNodeList UISchempMenuXml = xmlDoc.GetElementsByTagName("organisations");
+            XmlNodeList UISchemaMenuXml = xmlDoc.GetElementsByTagName("organisations");
             List<string> ldList = new List<string>();
-            foreach (XmlNode xmlNode in UISchempMenuXml[0].ChildNodes)
+            foreach (XmlNode xmlNode in UISchemaMenuXml[0].ChildNodes)
             {
                 if (xmlNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgLabel.Trim().Replace(',', ':'), StringComparison.Ordinal))
                 {
 
                     XmlNodeList xmlNodeChildNodes = xmlNode.ChildNodes;
 
-                    foreach (XmlNode hKeyChildNodes in xmlNodeChildNodes[2].ChildNodes)
+                    foreach (XmlNode domainNode in xmlNodeChildNodes[2].ChildNodes)
                     {
-                        ldList.Add(hKeyChildNodes.Attributes["label"].Value.Trim().Replace(',', ':'));
+                        ldList.Add(domainNode.Attributes["label"].Value.Trim().Replace(',', ':'));
                     }
                 }
             }
@@ -63,9 +63,9 @@ namespace SCCM2012TSNS0
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.XmlResolver = null;
             xmlDoc.Load(xmllocation);
-            XmlNodeList UISchempMenuXml = xmlDoc.GetElementsByTagName("organisations");
+            XmlNodeList UISchemaMenuXml = xmlDoc.GetElementsByTagName("organisations");
             List<string> ldList = new List<string>();
-            foreach (XmlNode xmlNode in UISchempMenuXml[0].ChildNodes)
+            foreach (XmlNode xmlNode in UISchemaMenuXml[0].ChildNodes)
             {
                 ldList.Add(xmlNode.Attributes["label"].Value.Trim().Replace(',', ':'));
             }
@@ -83,18 +83,18 @@ namespace SCCM2012TSNS0
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.XmlResolver = null;
             xmlDoc.Load(xmllocation);
-            XmlNodeList UISchempMenuXml = xmlDoc.GetElementsByTagName("organisations");
+            XmlNodeList UISchemaMenuXml = xmlDoc.GetElementsByTagName("organisations");
             List<string> ldList = new List<string>();
-            foreach (XmlNode xmlNode in UISchempMenuXml[0].ChildNodes)
+            foreach (XmlNode xmlNode in UISchemaMenuXml[0].ChildNodes)
             {
                 if (xmlNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgLabel.Trim().Replace(',', ':'), StringComparison.Ordinal))
                 {
 
                     XmlNodeList xmlNodeChildNodes = xmlNode.ChildNodes;
 
-                    foreach (XmlNode hKeyChildNodes in xmlNodeChildNodes[1].ChildNodes)
+                    foreach (XmlNode departmentNode in xmlNodeChildNodes[1].ChildNodes)
                     {
-                        ldList.Add(hKeyChildNodes.Attributes["label"].Value.Trim().Replace(',', ':'));
+                        ldList.Add(departmentNode.Attributes["label"].Value.Trim().Replace(',', ':'));
                     }
                 }
             }
@@ -113,9 +113,9 @@ namespace SCCM2012TSNS0
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.XmlResolver = null;
             xmlDoc.Load(xmllocation);
-            XmlNodeList UISchempMenuXml = xmlDoc.GetElementsByTagName("usmts");
+            XmlNodeList UISchemaMenuXml = xmlDoc.GetElementsByTagName("usmts");
             List<string> ldList = new List<string>();
-            foreach (XmlNode xmlNode in UISchempMenuXml[0].ChildNodes)
+            foreach (XmlNode xmlNode in UISchemaMenuXml[0].ChildNodes)
             {
                 ldList.Add(xmlNode.Attributes["label"].Value.Trim().Replace(',', ':'));
             }
@@ -135,16 +135,16 @@ namespace SCCM2012TSNS0
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.XmlResolver = null;
             xmlDoc.Load(xmllocation);
-            XmlNodeList UISchempMenuXml = xmlDoc.GetElementsByTagName("organisations");
+            XmlNodeList UISchemaMenuXml = xmlDoc.GetElementsByTagName("organisations");
             List<string> ldList = new List<string>();
-            foreach (XmlNode xmlNode in UISchempMenuXml[0].ChildNodes)
+            foreach (XmlNode xmlNode in UISchemaMenuXml[0].ChildNodes)
             {
                 if (xmlNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgsLabel.Trim().Replace(',', ':'), StringComparison.Ordinal))
                 {
                     XmlNodeList xmlNodeChildNodes = xmlNode.ChildNodes;
-                    foreach (XmlNode hKeyChildNodes in xmlNodeChildNodes[0].ChildNodes)
+                    foreach (XmlNode campusNode in xmlNodeChildNodes[0].ChildNodes)
                     {
-                        ldList.Add(hKeyChildNodes.Attributes["label"].Value.Trim().Replace(',', ':'));
+                        ldList.Add(campusNode.Attributes["label"].Value.Trim().Replace(',', ':'));
                     }
                 }
             }
@@ -162,21 +162,21 @@ namespace SCCM2012TSNS0
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.XmlResolver = null;
             xmlDoc.Load(xmllocation);
-            XmlNodeList UISchempMenuXml = xmlDoc.GetElementsByTagName("organisations");
+            XmlNodeList UISchemaMenuXml = xmlDoc.GetElementsByTagName("organisations");
             List<string> ldList = new List<string>();
-            foreach (XmlNode xmlNode in UISchempMenuXml[0].ChildNodes)
+            foreach (XmlNode xmlNode in UISchemaMenuXml[0].ChildNodes)
             {
                 if (xmlNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgsLabel.Trim().Replace(',', ':'), StringComparison.Ordinal))
                 {
                     XmlNodeList xmlNodeChildNodes = xmlNode.ChildNodes;
-                    foreach (XmlNode hKeyChildNodes in xmlNodeChildNodes[0].ChildNodes)
+                    foreach (XmlNode campusNode in xmlNodeChildNodes[0].ChildNodes)
                     {
-                        if (hKeyChildNodes.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strcampusLabel.Trim().Replace(',', ':'), StringComparison.Ordinal))
+                        if (campusNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strcampusLabel.Trim().Replace(',', ':'), StringComparison.Ordinal))
                         {
-                            XmlNodeList xmlNodeChildNodesb = hKeyChildNodes.ChildNodes;
-                            foreach (XmlNode hKeyChildNodesb in xmlNodeChildNodesb[0].ChildNodes)
+                            XmlNodeList campusChildNodes = campusNode.ChildNodes;
+                            foreach (XmlNode buildingNode in campusChildNodes[0].ChildNodes)
                             {
-                                ldList.Add(hKeyChildNodesb.Attributes["label"].Value.Trim().Replace(',', ':'));
+                                ldList.Add(buildingNode.Attributes["label"].Value.Trim().Replace(',', ':'));
                             }
                         }
                     }
@@ -199,26 +199,26 @@ namespace SCCM2012TSNS0
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.XmlResolver = null;
             xmlDoc.Load(xmllocation);
-            XmlNodeList UISchempMenuXml = xmlDoc.GetElementsByTagName("organisations");
+            XmlNodeList UISchemaMenuXml = xmlDoc.GetElementsByTagName("organisations");
             List<string> ldList = new List<string>();
-            foreach (XmlNode xmlNode in UISchempMenuXml[0].ChildNodes)
+            foreach (XmlNode xmlNode in UISchemaMenuXml[0].ChildNodes)
             {
                 if (xmlNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgsLabel.Trim().Replace(',', ':'), StringComparison.Ordinal))
                 {
                     XmlNodeList xmlNodeChildNodes = xmlNode.ChildNodes;
-                    foreach (XmlNode hKeyChildNodes in xmlNodeChildNodes[0].ChildNodes)
+                    foreach (XmlNode campusNode in xmlNodeChildNodes[0].ChildNodes)
                     {
-                        if (hKeyChildNodes.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strcampusLabel.Trim().Replace(',', ':'), StringComparison.Ordinal))
+                        if (campusNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strcampusLabel.Trim().Replace(',', ':'), StringComparison.Ordinal))
                         {
-                            XmlNodeList xmlNodeChildNodesb = hKeyChildNodes.ChildNodes;
-                            foreach (XmlNode hKeyChildNodesb in xmlNodeChildNodesb[0].ChildNodes)
+                            XmlNodeList campusChildNodes = campusNode.ChildNodes;
+                            foreach (XmlNode buildingNode in campusChildNodes[0].ChildNodes)
                             {
-                                if (hKeyChildNodesb.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strbuildingLabel.Trim().Replace(',', ':'), StringComparison.Ordinal))
+                                if (buildingNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strbuildingLabel.Trim().Replace(',', ':'), StringComparison.Ordinal))
                                 {
-                                    XmlNodeList xmlNodeChildNodesc = hKeyChildNodesb.ChildNodes;
-                                    foreach (XmlNode hKeyChildNodesc in xmlNodeChildNodesc[0].ChildNodes)
+                                    XmlNodeList buildingChildNodes = buildingNode.ChildNodes;
+                                    foreach (XmlNode floorNode in buildingChildNodes[0].ChildNodes)
                                     {
-                                        ldList.Add(hKeyChildNodesc.Attributes["label"].Value.Trim().Replace(',', ':'));
+                                        ldList.Add(floorNode.Attributes["label"].Value.Trim().Replace(',', ':'));
                                     }
                                 }
                             }
