@@ -248,8 +248,7 @@ namespace SCCM2012TSNS0
                         if (childNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strcampusLabel.Trim().Replace(',', ':')))
                         {
                             XmlNodeList nl2 = childNode.ChildNodes;
-                            XmlNodeList nl21 = nl2[0].ChildNodes;
-                            foreach (XmlNode childnode1 in nl21)
+                            foreach (XmlNode childnode1 in nl2[0].ChildNodes)
                             {
                                 //find the building node
                                 if (childnode1.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strbuildingLabel.Trim().Replace(',', ':')))
