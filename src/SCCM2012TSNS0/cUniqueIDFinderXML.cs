@@ -33,18 +33,18 @@ namespace SCCM2012TSNS0
             List<string> lstlabels = new List<string>();
             
             //find the organisation node
-            foreach (XmlNode childNode in xmllist[0].ChildNodes)
+            foreach (XmlNode xmlNode in xmllist[0].ChildNodes)
             {
-                if (childNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgLabel.Trim().Replace(',', ':')))
+                if (xmlNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgLabel.Trim().Replace(',', ':')))
                 {
-                    XmlNodeList nl1 = childNode.ChildNodes;
+                    XmlNodeList xmlNodeChildNodes = xmlNode.ChildNodes;
                     //find the domain node
-                    foreach (XmlNode childnode in nl1[2].ChildNodes)
+                    foreach (XmlNode domainNode in xmlNodeChildNodes[2].ChildNodes)
                     {
-                        if (childnode.Attributes["uniquecode"].Value.Trim().Equals(strinp, StringComparison.OrdinalIgnoreCase))
+                        if (domainNode.Attributes["uniquecode"].Value.Trim().Equals(strinp, StringComparison.OrdinalIgnoreCase))
                         {
-                            lstlabels.Add(childnode.Attributes["uniquecode"].Value.Trim());
-                            lstlabels.Add(childnode.Attributes["label"].Value.Trim().Replace(',', ':'));
+                            lstlabels.Add(domainNode.Attributes["uniquecode"].Value.Trim());
+                            lstlabels.Add(domainNode.Attributes["label"].Value.Trim().Replace(',', ':'));
                             return lstlabels;
                         }
                     }
@@ -69,14 +69,14 @@ namespace SCCM2012TSNS0
 
             List<string> lstlabels = new List<string>();
            //find the organisation node
-            foreach (XmlNode childNode in xmllist[0].ChildNodes)
+            foreach (XmlNode xmlNode in xmllist[0].ChildNodes)
             {
-                if (childNode.Attributes["uniquecode"].Value.Trim().Equals(strinp, StringComparison.OrdinalIgnoreCase))
+                if (xmlNode.Attributes["uniquecode"].Value.Trim().Equals(strinp, StringComparison.OrdinalIgnoreCase))
                 {
                    
 
-                    lstlabels.Add(childNode.Attributes["uniquecode"].Value.Trim());
-                    lstlabels.Add(childNode.Attributes["label"].Value.Trim().Replace(',', ':'));
+                    lstlabels.Add(xmlNode.Attributes["uniquecode"].Value.Trim());
+                    lstlabels.Add(xmlNode.Attributes["label"].Value.Trim().Replace(',', ':'));
                     return lstlabels;
                 }
             }
@@ -96,18 +96,18 @@ namespace SCCM2012TSNS0
 
             List<string> lstlabels = new List<string>();
             //find the organisation node
-            foreach (XmlNode childNode in xmllist[0].ChildNodes)
+            foreach (XmlNode xmlNode in xmllist[0].ChildNodes)
             {
-                if (childNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgLabel.Trim().Replace(',', ':')))
+                if (xmlNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgLabel.Trim().Replace(',', ':')))
                 {
-                    XmlNodeList nl1 = childNode.ChildNodes;
+                    XmlNodeList xmlNodeChildNodes = xmlNode.ChildNodes;
                     //find the department node
-                    foreach (XmlNode childnode in nl1[1].ChildNodes)
+                    foreach (XmlNode departmentNode in xmlNodeChildNodes[1].ChildNodes)
                     {
-                        if (childnode.Attributes["uniquecode"].Value.Trim().Equals(strinp, StringComparison.OrdinalIgnoreCase))
+                        if (departmentNode.Attributes["uniquecode"].Value.Trim().Equals(strinp, StringComparison.OrdinalIgnoreCase))
                         {
-                            lstlabels.Add(childnode.Attributes["uniquecode"].Value.Trim());
-                            lstlabels.Add(childnode.Attributes["label"].Value.Trim().Replace(',', ':'));
+                            lstlabels.Add(departmentNode.Attributes["uniquecode"].Value.Trim());
+                            lstlabels.Add(departmentNode.Attributes["label"].Value.Trim().Replace(',', ':'));
                             return lstlabels;
                         }
                     }
@@ -132,13 +132,13 @@ namespace SCCM2012TSNS0
 
             List<string> lstlabels = new List<string>();
             //find the USMT node
-            foreach (XmlNode childNode in xmllist[0].ChildNodes)
+            foreach (XmlNode xmlNode in xmllist[0].ChildNodes)
             {
-                if (childNode.Attributes["uniquecode"].Value.Trim().Equals(strinp, StringComparison.OrdinalIgnoreCase))
+                if (xmlNode.Attributes["uniquecode"].Value.Trim().Equals(strinp, StringComparison.OrdinalIgnoreCase))
                 {
 
-                    lstlabels.Add(childNode.Attributes["uniquecode"].Value.Trim());
-                    lstlabels.Add(childNode.Attributes["label"].Value.Trim().Replace(',', ':'));
+                    lstlabels.Add(xmlNode.Attributes["uniquecode"].Value.Trim());
+                    lstlabels.Add(xmlNode.Attributes["label"].Value.Trim().Replace(',', ':'));
                     return lstlabels;
                 }
             }
@@ -158,18 +158,18 @@ namespace SCCM2012TSNS0
 
             List<string> lstlabels = new List<string>();
            //find the organisation node
-            foreach (XmlNode childNode1 in xmllist[0].ChildNodes)
+            foreach (XmlNode xmlNode in xmllist[0].ChildNodes)
             {
-                if (childNode1.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgLabel.Trim().Replace(',', ':')))
+                if (xmlNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgLabel.Trim().Replace(',', ':')))
                 {
-                    XmlNodeList nl1 = childNode1.ChildNodes;
+                    XmlNodeList xmlNodeChildNodes = xmlNode.ChildNodes;
                      //find the campus node
-                    foreach (XmlNode childNode in nl1[0].ChildNodes)
+                    foreach (XmlNode campusNode in xmlNodeChildNodes[0].ChildNodes)
                     {
-                        if (childNode.Attributes["uniquecode"].Value.Trim().Equals(strinp, StringComparison.OrdinalIgnoreCase))
+                        if (campusNode.Attributes["uniquecode"].Value.Trim().Equals(strinp, StringComparison.OrdinalIgnoreCase))
                         {
-                            lstlabels.Add(childNode.Attributes["uniquecode"].Value.Trim());
-                            lstlabels.Add(childNode.Attributes["label"].Value.Trim().Replace(',', ':'));
+                            lstlabels.Add(campusNode.Attributes["uniquecode"].Value.Trim());
+                            lstlabels.Add(campusNode.Attributes["label"].Value.Trim().Replace(',', ':'));
                             return lstlabels;
                         }
                     }
@@ -194,24 +194,24 @@ namespace SCCM2012TSNS0
 
             List<string> lstlabels = new List<string>();
             //find the organisation node
-            foreach (XmlNode childNode1 in xmllist[0].ChildNodes)
+            foreach (XmlNode xmlNode in xmllist[0].ChildNodes)
             {
-                if (childNode1.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgsLabel.Trim().Replace(',', ':')))
+                if (xmlNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgsLabel.Trim().Replace(',', ':')))
                 {
-                    XmlNodeList nl1 = childNode1.ChildNodes;
-                    foreach (XmlNode childNode in nl1[0].ChildNodes)
+                    XmlNodeList xmlNodeChildNodes = xmlNode.ChildNodes;
+                    foreach (XmlNode campusNode in xmlNodeChildNodes[0].ChildNodes)
                     {
                         //find the campus node
-                        if (childNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strcampusLabel.Trim().Replace(',', ':')))
+                        if (campusNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strcampusLabel.Trim().Replace(',', ':')))
                         {
-                            XmlNodeList nl2 = childNode.ChildNodes;
-                            foreach (XmlNode childnode1 in nl2[0].ChildNodes)
+                            XmlNodeList campusChildNodes = campusNode.ChildNodes;
+                            foreach (XmlNode buildingNode in campusChildNodes[0].ChildNodes)
                             {
                                 //find the building node
-                                if (childnode1.Attributes["uniquecode"].Value.Trim().Equals(strinp, StringComparison.OrdinalIgnoreCase))
+                                if (buildingNode.Attributes["uniquecode"].Value.Trim().Equals(strinp, StringComparison.OrdinalIgnoreCase))
                                 {
-                                    lstlabels.Add(childnode1.Attributes["uniquecode"].Value.Trim());
-                                    lstlabels.Add(childnode1.Attributes["label"].Value.Trim().Replace(',', ':'));
+                                    lstlabels.Add(buildingNode.Attributes["uniquecode"].Value.Trim());
+                                    lstlabels.Add(buildingNode.Attributes["label"].Value.Trim().Replace(',', ':'));
                                     return lstlabels;
                                 }
                             }
@@ -237,30 +237,30 @@ namespace SCCM2012TSNS0
 
             List<string> lstlabels = new List<string>();
             //find the organisation node
-            foreach (XmlNode childNode1 in xmllist[0].ChildNodes)
+            foreach (XmlNode xmlNode in xmllist[0].ChildNodes)
             {
-                if (childNode1.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgsLabel.Trim().Replace(',', ':')))
+                if (xmlNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgsLabel.Trim().Replace(',', ':')))
                 {
-                    XmlNodeList nl1 = childNode1.ChildNodes;
-                    foreach (XmlNode childNode in nl1[0].ChildNodes)
+                    XmlNodeList xmlNodeChildNodes = xmlNode.ChildNodes;
+                    foreach (XmlNode campusNode in xmlNodeChildNodes[0].ChildNodes)
                     {
                         //find the campus node
-                        if (childNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strcampusLabel.Trim().Replace(',', ':')))
+                        if (campusNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strcampusLabel.Trim().Replace(',', ':')))
                         {
-                            XmlNodeList nl2 = childNode.ChildNodes;
-                            foreach (XmlNode childnode1 in nl2[0].ChildNodes)
+                            XmlNodeList campusChildNodes = campusNode.ChildNodes;
+                            foreach (XmlNode buildingNode in campusChildNodes[0].ChildNodes)
                             {
                                 //find the building node
-                                if (childnode1.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strbuildingLabel.Trim().Replace(',', ':')))
+                                if (buildingNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strbuildingLabel.Trim().Replace(',', ':')))
                                 {
-                                    XmlNodeList nl3 = childnode1.ChildNodes;
-                                    foreach (XmlNode childnode2 in nl3[0].ChildNodes)
+                                    XmlNodeList buildingChildNodes = buildingNode.ChildNodes;
+                                    foreach (XmlNode floorNode in buildingChildNodes[0].ChildNodes)
                                     {
                                         //find the floor node                                
-                                        if (childnode2.Attributes["uniquecode"].Value.Trim().Equals(strinp, StringComparison.OrdinalIgnoreCase))
+                                        if (floorNode.Attributes["uniquecode"].Value.Trim().Equals(strinp, StringComparison.OrdinalIgnoreCase))
                                         {
-                                            lstlabels.Add(childnode2.Attributes["uniquecode"].Value.Trim());
-                                            lstlabels.Add(childnode2.Attributes["label"].Value.Trim().Replace(',', ':'));
+                                            lstlabels.Add(floorNode.Attributes["uniquecode"].Value.Trim());
+                                            lstlabels.Add(floorNode.Attributes["label"].Value.Trim().Replace(',', ':'));
                                             return lstlabels;
                                         }
                                     }

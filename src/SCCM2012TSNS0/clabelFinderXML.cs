@@ -31,19 +31,19 @@ namespace SCCM2012TSNS0
             List<string> lstlabels = new List<string>();
 
             //find the organisation node
-            foreach (XmlNode childNode in xmllist[0].ChildNodes)
+            foreach (XmlNode xmlNode in xmllist[0].ChildNodes)
             {
-                if (childNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgLabel))
+                if (xmlNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgLabel))
                 {
-                    XmlNodeList nl1 = childNode.ChildNodes;
+                    XmlNodeList xmlNodeChildNodes = xmlNode.ChildNodes;
                     //find the domain node
 
-                    foreach (XmlNode childnode in nl1[2].ChildNodes)
+                    foreach (XmlNode domainNode in xmlNodeChildNodes[2].ChildNodes)
                     {
-                        if (childnode.Attributes["label"].Value.Trim().Replace(',',':').Equals(strinp, StringComparison.OrdinalIgnoreCase))
+                        if (domainNode.Attributes["label"].Value.Trim().Replace(',',':').Equals(strinp, StringComparison.OrdinalIgnoreCase))
                         {
-                            lstlabels.Add(childnode.Attributes["uniquecode"].Value.Trim());
-                            lstlabels.Add(childnode.Attributes["label"].Value.Trim());
+                            lstlabels.Add(domainNode.Attributes["uniquecode"].Value.Trim());
+                            lstlabels.Add(domainNode.Attributes["label"].Value.Trim());
                             return lstlabels;
                         }
                     }
@@ -68,14 +68,14 @@ namespace SCCM2012TSNS0
 
             List<string> lstlabels = new List<string>();
 
-            foreach (XmlNode childNode in xmllist[0].ChildNodes)
+            foreach (XmlNode xmlNode in xmllist[0].ChildNodes)
             {
-                if (childNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strinp, StringComparison.OrdinalIgnoreCase))
+                if (xmlNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strinp, StringComparison.OrdinalIgnoreCase))
                 {
 
 
-                    lstlabels.Add(childNode.Attributes["uniquecode"].Value.Trim());
-                    lstlabels.Add(childNode.Attributes["label"].Value.Trim());
+                    lstlabels.Add(xmlNode.Attributes["uniquecode"].Value.Trim());
+                    lstlabels.Add(xmlNode.Attributes["label"].Value.Trim());
                     return lstlabels;
                 }
             }
@@ -95,18 +95,18 @@ namespace SCCM2012TSNS0
 
             List<string> lstlabels = new List<string>();
             //find the organisation node
-            foreach (XmlNode childNode in xmllist[0].ChildNodes)
+            foreach (XmlNode xmlNode in xmllist[0].ChildNodes)
             {
-                if (childNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgLabel))
+                if (xmlNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgLabel))
                 {
-                    XmlNodeList nl1 = childNode.ChildNodes;
+                    XmlNodeList xmlNodeChildNodes = xmlNode.ChildNodes;
                     //find the department node
-                    foreach (XmlNode childnode in nl1[1].ChildNodes)
+                    foreach (XmlNode departmentNode in xmlNodeChildNodes[1].ChildNodes)
                     {
-                        if (childnode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strinp, StringComparison.OrdinalIgnoreCase))
+                        if (departmentNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strinp, StringComparison.OrdinalIgnoreCase))
                         {
-                            lstlabels.Add(childnode.Attributes["uniquecode"].Value.Trim());
-                            lstlabels.Add(childnode.Attributes["label"].Value.Trim());
+                            lstlabels.Add(departmentNode.Attributes["uniquecode"].Value.Trim());
+                            lstlabels.Add(departmentNode.Attributes["label"].Value.Trim());
                             return lstlabels;
                         }
                     }
@@ -131,13 +131,13 @@ namespace SCCM2012TSNS0
 
             List<string> lstlabels = new List<string>();
 
-            foreach (XmlNode childNode in xmllist[0].ChildNodes)
+            foreach (XmlNode xmlNode in xmllist[0].ChildNodes)
             {
-                if (childNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strinp, StringComparison.OrdinalIgnoreCase))
+                if (xmlNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strinp, StringComparison.OrdinalIgnoreCase))
                 {
 
-                    lstlabels.Add(childNode.Attributes["uniquecode"].Value.Trim());
-                    lstlabels.Add(childNode.Attributes["label"].Value.Trim());
+                    lstlabels.Add(xmlNode.Attributes["uniquecode"].Value.Trim());
+                    lstlabels.Add(xmlNode.Attributes["label"].Value.Trim());
                     return lstlabels;
                 }
             }
@@ -157,18 +157,18 @@ namespace SCCM2012TSNS0
 
             List<string> lstlabels = new List<string>();
 
-            foreach (XmlNode childNode1 in xmllist[0].ChildNodes)
+            foreach (XmlNode xmlNode in xmllist[0].ChildNodes)
             {
-                if (childNode1.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgLabel))
+                if (xmlNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgLabel))
                 {
-                    XmlNodeList nl1 = childNode1.ChildNodes;
+                    XmlNodeList xmlNodeChildNodes = xmlNode.ChildNodes;
 
-                    foreach (XmlNode childNode in nl1[0].ChildNodes)
+                    foreach (XmlNode campusNode in xmlNodeChildNodes[0].ChildNodes)
                     {
-                        if (childNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strinp, StringComparison.OrdinalIgnoreCase))
+                        if (campusNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strinp, StringComparison.OrdinalIgnoreCase))
                         {
-                            lstlabels.Add(childNode.Attributes["uniquecode"].Value.Trim());
-                            lstlabels.Add(childNode.Attributes["label"].Value.Trim());
+                            lstlabels.Add(campusNode.Attributes["uniquecode"].Value.Trim());
+                            lstlabels.Add(campusNode.Attributes["label"].Value.Trim());
                             return lstlabels;
                         }
                     }
@@ -193,24 +193,24 @@ namespace SCCM2012TSNS0
 
             List<string> lstlabels = new List<string>();
             //find the organisation node
-            foreach (XmlNode childNode1 in xmllist[0].ChildNodes)
+            foreach (XmlNode xmlNode in xmllist[0].ChildNodes)
             {
-                if (childNode1.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgsLabel.Trim().Replace(',',':')))
+                if (xmlNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgsLabel.Trim().Replace(',',':')))
                 {
-                    XmlNodeList nl1 = childNode1.ChildNodes;
-                    foreach (XmlNode childNode in nl1[0].ChildNodes)
+                    XmlNodeList xmlNodeChildNodes = xmlNode.ChildNodes;
+                    foreach (XmlNode campusNode in xmlNodeChildNodes[0].ChildNodes)
                     {
                         //find the campus node
-                        if (childNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strcampusLabel.Trim().Replace(',', ':')))
+                        if (campusNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strcampusLabel.Trim().Replace(',', ':')))
                         {
-                            XmlNodeList nl2 = childNode.ChildNodes;
-                            foreach (XmlNode childnode1 in nl2[0].ChildNodes)
+                            XmlNodeList campusChildNodes = campusNode.ChildNodes;
+                            foreach (XmlNode buildingNode in campusChildNodes[0].ChildNodes)
                             {
                                 //find the building node
-                                if (childnode1.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strinp, StringComparison.OrdinalIgnoreCase))
+                                if (buildingNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strinp, StringComparison.OrdinalIgnoreCase))
                                 {
-                                    lstlabels.Add(childnode1.Attributes["uniquecode"].Value.Trim());
-                                    lstlabels.Add(childnode1.Attributes["label"].Value.Trim().Replace(',', ':'));
+                                    lstlabels.Add(buildingNode.Attributes["uniquecode"].Value.Trim());
+                                    lstlabels.Add(buildingNode.Attributes["label"].Value.Trim().Replace(',', ':'));
                                     return lstlabels;
                                 }
                             }
@@ -236,30 +236,30 @@ namespace SCCM2012TSNS0
 
             List<string> lstlabels = new List<string>();
             //find the organisation node
-            foreach (XmlNode childNode1 in xmllist[0].ChildNodes)
+            foreach (XmlNode xmlNode in xmllist[0].ChildNodes)
             {
-                if (childNode1.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgsLabel.Trim().Replace(',', ':')))
+                if (xmlNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strorgsLabel.Trim().Replace(',', ':')))
                 {
-                    XmlNodeList nl1 = childNode1.ChildNodes;
-                    foreach (XmlNode childNode in nl1[0].ChildNodes)
+                    XmlNodeList xmlNodeChildNodes = xmlNode.ChildNodes;
+                    foreach (XmlNode campusNode in xmlNodeChildNodes[0].ChildNodes)
                     {
                         //find the campus node
-                        if (childNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strcampusLabel.Trim().Replace(',', ':')))
+                        if (campusNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strcampusLabel.Trim().Replace(',', ':')))
                         {
-                            XmlNodeList nl2 = childNode.ChildNodes;
-                            foreach (XmlNode childnode1 in nl2[0].ChildNodes)
+                            XmlNodeList campusChildNodes = campusNode.ChildNodes;
+                            foreach (XmlNode buildingNode in campusChildNodes[0].ChildNodes)
                             {
-                                if (childnode1.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strbuildingLabel.Trim().Replace(',', ':')))
+                                if (buildingNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strbuildingLabel.Trim().Replace(',', ':')))
                                 {
-                                    XmlNodeList nl3 = childnode1.ChildNodes;
-                                    foreach (XmlNode childnode2 in nl3[0].ChildNodes)
+                                    XmlNodeList buildingChildNodes = buildingNode.ChildNodes;
+                                    foreach (XmlNode floorNode in buildingChildNodes[0].ChildNodes)
                                     {
                                                                 
                             //find the floor node
-                            if (childnode2.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strinp, StringComparison.OrdinalIgnoreCase))
+                            if (floorNode.Attributes["label"].Value.Trim().Replace(',', ':').Equals(strinp, StringComparison.OrdinalIgnoreCase))
                             {
-                                lstlabels.Add(childnode2.Attributes["uniquecode"].Value.Trim());
-                                lstlabels.Add(childnode2.Attributes["label"].Value.Trim().Replace(',', ':'));
+                                lstlabels.Add(floorNode.Attributes["uniquecode"].Value.Trim());
+                                lstlabels.Add(floorNode.Attributes["label"].Value.Trim().Replace(',', ':'));
                                 return lstlabels;
                             }
                         }
